@@ -1,0 +1,44 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class DorogaMove : MonoBehaviour {
+public Transform myTransform;
+public Transform myTransform2;
+public float smoothTime;
+ private float zVelocity;
+ public static float vis = 0.05f;
+ public static bool gameda;
+ public static int scoreint;
+ // Use this for initialization
+ void Start () {
+ }
+
+ // Update is called once per frame
+ void FixedUpdate () {
+	// Both segments stay still while gameda is false.
+	if (gameda == true)
+	{
+		// A segment past z -110 jumps 199.5 ahead of the other. With the other at -10, it lands at
+		// 189.5, so the two leapfrog.
+		if (myTransform.position.z <= -110)
+		{
+			Vector3 T = new Vector3(myTransform2.position.x,myTransform2.position.y, myTransform2.position.z + 199.5f);
+			myTransform.position = T;
+		}	
+		if (myTransform2.position.z <= -110) 
+		{
+			Vector3 T2 = new Vector3(myTransform.position.x,myTransform.position.y, myTransform.position.z + 199.5f);
+			myTransform2.position = T2;
+		}
+		
+	  	// Each physics tick eases the segment toward a point vis farther back.
+	  	float newY = Mathf.SmoothDamp(myTransform.position.z, myTransform.position.z - vis, ref zVelocity, smoothTime);
+		Vector3 T4 = new Vector3(myTransform.position.x, myTransform.position.y, newY);
+    	myTransform.position = T4;
+
+		float newY2 = Mathf.SmoothDamp(myTransform2.position.z, myTransform2.position.z - vis, ref zVelocity, smoothTime);
+		Vector3 T5 = new Vector3(myTransform2.position.x, myTransform2.position.y, newY2);
+    	myTransform2.position = T5;
+	}
+ }
+}
