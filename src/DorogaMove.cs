@@ -6,6 +6,7 @@ public Transform myTransform;
 public Transform myTransform2;
 public float smoothTime;
  private float zVelocity;
+ private float zVelocity2;
  public static float vis = 0.05f;
  public static bool gameda;
  public static int scoreint;
@@ -36,7 +37,7 @@ public float smoothTime;
 		Vector3 T4 = new Vector3(myTransform.position.x, myTransform.position.y, newY);
     	myTransform.position = T4;
 
-		float newY2 = Mathf.SmoothDamp(myTransform2.position.z, myTransform2.position.z - vis, ref zVelocity, smoothTime);
+		float newY2 = Mathf.SmoothDamp(myTransform2.position.z, myTransform2.position.z - vis, ref zVelocity2, smoothTime);
 		Vector3 T5 = new Vector3(myTransform2.position.x, myTransform2.position.y, newY2);
     	myTransform2.position = T5;
 	}
