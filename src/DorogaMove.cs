@@ -23,23 +23,19 @@ public float smoothTime;
 		// 189.5, so the two leapfrog.
 		if (myTransform.position.z <= -110)
 		{
-			Vector3 T = new Vector3(myTransform2.position.x,myTransform2.position.y, myTransform2.position.z + 199.5f);
-			myTransform.position = T;
+			myTransform.position = new Vector3(myTransform2.position.x,myTransform2.position.y, myTransform2.position.z + 199.5f);
 		}	
 		if (myTransform2.position.z <= -110) 
 		{
-			Vector3 T2 = new Vector3(myTransform.position.x,myTransform.position.y, myTransform.position.z + 199.5f);
-			myTransform2.position = T2;
+			myTransform2.position = new Vector3(myTransform.position.x,myTransform.position.y, myTransform.position.z + 199.5f);
 		}
 		
 	  	// Each physics tick eases the segment toward a point vis farther back.
-	  	float newY = Mathf.SmoothDamp(myTransform.position.z, myTransform.position.z - vis, ref zVelocity, smoothTime);
-		Vector3 T4 = new Vector3(myTransform.position.x, myTransform.position.y, newY);
-    	myTransform.position = T4;
+	  	float newZ = Mathf.SmoothDamp(myTransform.position.z, myTransform.position.z - vis, ref zVelocity, smoothTime);
+    	myTransform.position = new Vector3(myTransform.position.x, myTransform.position.y, newZ);
 
-		float newY2 = Mathf.SmoothDamp(myTransform2.position.z, myTransform2.position.z - vis, ref zVelocity2, smoothTime);
-		Vector3 T5 = new Vector3(myTransform2.position.x, myTransform2.position.y, newY2);
-    	myTransform2.position = T5;
+		float newZ2 = Mathf.SmoothDamp(myTransform2.position.z, myTransform2.position.z - vis, ref zVelocity2, smoothTime);
+    	myTransform2.position = new Vector3(myTransform2.position.x, myTransform2.position.y, newZ2);
 	}
  }
 }
