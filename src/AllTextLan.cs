@@ -41,9 +41,9 @@ public void SetLanAll ()
   AchivButText.text = LocalizationManager.instance.GetWord("Text6");
 }
 
-public void SetLang(string samlang)
+public void SetLang(string lang)
 {
-	LocalizationManager.instance.SetLang(samlang);
+	LocalizationManager.instance.SetLang(lang);
   StartCoroutine(changeLang());
 }
 

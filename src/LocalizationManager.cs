@@ -14,15 +14,15 @@ static readonly Dictionary<string, string[]> words = new Dictionary<string, stri
   { "Text5", new[] { "Leaders", "Лидеры" } },
   { "Text6", new[] { "Achievements", "Достижения" } },
 };
-int lang;
+int langIndex;
 
-public void SetLang(string samlang)
+public void SetLang(string lang)
 {
-  lang = Array.IndexOf(langs, samlang);
+  langIndex = Array.IndexOf(langs, lang);
 }
 
 public string GetWord(string key)
 {
-  return words[key][lang];
+  return words[key][langIndex];
 }
 }
